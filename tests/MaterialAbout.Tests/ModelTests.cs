@@ -96,13 +96,13 @@ public class ModelTests {
 	}
 
 	[Fact]
-	public void TypeRegistrationsMapJavaClassesAndBuildConfigHoldsTheLibraryBuild ()
+	public void JavaObjectsGetTheManagedTypeRegisteredForTheirClass ()
 	{
 		TestApp.Start ();
-		// A Java class with no mapping of its own gets the interface's invoker.
-		var action = ConvenienceBuilder.CreatePhoneOnClickAction (StandIn.Device.App, "+1 555 0100");
-		Assert.Equal ("IMaterialAboutItemOnClickActionInvoker", action.GetType ().Name);
-		Assert.IsType<MaterialAboutTitleItem> (new MaterialAboutList.Builder ().AddCard (new MaterialAboutCard ("App", ConvenienceBuilder.CreateAppTitleItem (StandIn.Device.App))).Build ().Cards [0].Clone ().Items [0]);
+		// Made in Java, so no peer is cached: a mapped class gets its own type, even where an invoker could
+		// stand for the abstract type asked for; a class with no mapping gets the interface's invoker.
+		Assert.IsType<DefaultViewTypeManager> (StandIn.Device.Open<DemoActivity> ().Manager);
+		Assert.Equal ("IMaterialAboutItemOnClickActionInvoker", ConvenienceBuilder.CreatePhoneOnClickAction (StandIn.Device.App, "+1 555 0100").GetType ().Name);
 		Assert.Equal (("com.dordavan.materialaboutlibrary", "release", false, "", 23000, "2.3"), (BuildConfig.ApplicationId, BuildConfig.BuildType, BuildConfig.Debug, BuildConfig.Flavor, BuildConfig.VersionCode, BuildConfig.VersionName));
 	}
 }

@@ -81,6 +81,10 @@ namespace StandIn {
 			return lines;
 		}
 
+		/// <summary>Adds a line, with the further lines of a text that has several indented under it.</summary>
+		static void Add (List<string> lines, string indent, string text) =>
+			lines.AddRange (text.Split ('\n').Select ((line, i) => ((i == 0 ? indent : indent + "    ") + line).TrimEnd ()));
+
 		static void Render (View view, string indent, List<string> lines)
 		{
 			if (view == null || !view.Visible)
@@ -90,7 +94,7 @@ namespace StandIn {
 				lines.Add (indent + "# " + toolbar.Title + (toolbar.ScrollFlags != 0 ? " (scrolls with the list)" : ""));
 				break;
 			case TextView text:
-				lines.Add (indent + text.Text + Colour (text.TextColor));
+				Add (lines, indent, text.Text + Colour (text.TextColor));
 				break;
 			case CardView card:
 				lines.Add (indent + "[card" + Colour (card.CardBackgroundColor) + "]");
@@ -99,7 +103,7 @@ namespace StandIn {
 			case ViewGroup row when row.Children.Count > 0 && row.Children.All (child => child is not ViewGroup):
 				var shown = row.Children.Where (child => child.Visible).ToList ();
 				var texts = shown.OfType<TextView> ().Where (t => t.Text != "").Select (t => t.Text);
-				lines.Add (indent + (shown.OfType<ImageView> ().Any (image => image.Drawable != null) ? "[icon] " : "") + string.Join (" | ", texts));
+				Add (lines, indent, (shown.OfType<ImageView> ().Any (image => image.Drawable != null) ? "[icon] " : "") + string.Join (" | ", texts));
 				break;
 			case ViewGroup group:
 				if (group is RecyclerView { AnimatesChanges: true })

@@ -118,9 +118,20 @@ namespace StandIn.Framework {
 		}
 	}
 
+	/// <summary>
+	/// RecyclerView.Adapter&lt;VH&gt;: HolderType is the JNI type of VH in a subclass, whose typed
+	/// onCreateViewHolder and onBindViewHolder the bridge methods that javac makes call virtually.
+	/// </summary>
 	[JavaClass ("android/support/v7/widget/RecyclerView$Adapter")]
 	class Adapter : JObject {
 		public List<RecyclerView> Observers { get; } = new ();
+		protected virtual string HolderType => RecyclerView.ViewHolderType;
+
+		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + RecyclerView.ViewHolderType)]
+		public JObject bridgeOnCreateViewHolder (ViewGroup parent, int viewType) => Call<JObject> (this, "onCreateViewHolder.(Landroid/view/ViewGroup;I)" + HolderType, parent, viewType);
+
+		[Java ("onBindViewHolder", "(" + RecyclerView.ViewHolderType + "I)V")]
+		public void bridgeOnBindViewHolder (JObject holder, int position) => Call<object> (this, "onBindViewHolder.(" + HolderType + "I)V", holder, position);
 
 		[Java ("getItemViewType", "(I)I")]
 		public virtual int getItemViewType (int position) => 0;

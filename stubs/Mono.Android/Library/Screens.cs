@@ -80,9 +80,11 @@ namespace StandIn.Library {
 
 	[JavaClass ("com/dordavan/materialaboutlibrary/adapters/MaterialAboutItemAdapter")]
 	sealed class MaterialAboutItemAdapter : Adapter {
-		const string HolderType = Types.Holder;
+		const string Holder = Types.Holder;
 		readonly ViewTypeManager viewTypeManager;
 		JArrayList data = new ();
+
+		protected override string HolderType => Holder;
 
 		public MaterialAboutItemAdapter (ViewTypeManager viewTypeManager) { this.viewTypeManager = viewTypeManager; }
 
@@ -101,25 +103,25 @@ namespace StandIn.Library {
 
 		public override int getItemViewType (int position) => Call<int> ((MaterialAboutItem) data.Items [position], "getType.()I");
 
-		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + HolderType)]
-		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + RecyclerView.ViewHolderType)]
+		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + Holder)]
 		public MaterialAboutItemViewHolder onCreateViewHolder (ViewGroup parent, int viewType)
 		{
 			var view = LayoutInflater.Inflate (Call<int> (viewTypeManager, ViewTypeManager.GetLayout, viewType), parent.Context);
 			return Call<MaterialAboutItemViewHolder> (viewTypeManager, ViewTypeManager.GetViewHolder, viewType, view);
 		}
 
-		[Java ("onBindViewHolder", "(" + HolderType + "I)V")]
-		[Java ("onBindViewHolder", "(" + RecyclerView.ViewHolderType + "I)V")]
+		[Java ("onBindViewHolder", "(" + Holder + "I)V")]
 		public void onBindViewHolder (MaterialAboutItemViewHolder holder, int position) =>
 			Call<object> (viewTypeManager, ViewTypeManager.SetupItem, getItemViewType (position), holder, data.Items [position], holder.itemView.Context);
 	}
 
 	[JavaClass ("com/dordavan/materialaboutlibrary/adapters/MaterialAboutListAdapter")]
 	sealed class MaterialAboutListAdapter : Adapter {
-		const string HolderType = "Lcom/dordavan/materialaboutlibrary/adapters/MaterialAboutListAdapter$MaterialAboutListViewHolder;";
+		const string Holder = "Lcom/dordavan/materialaboutlibrary/adapters/MaterialAboutListAdapter$MaterialAboutListViewHolder;";
 		ViewTypeManager viewTypeManager = new DefaultViewTypeManager ();
 		JArrayList data = new ();
+
+		protected override string HolderType => Holder;
 
 		[Java ("<init>", "(" + Types.ViewTypeManager + ")V")]
 		public void init (ViewTypeManager customViewTypeManager) => viewTypeManager = customViewTypeManager;
@@ -134,14 +136,12 @@ namespace StandIn.Library {
 		[Java ("getItemCount", "()I")]
 		public int getItemCount () => data.Items.Count;
 
-		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + HolderType)]
-		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + RecyclerView.ViewHolderType)]
+		[Java ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)" + Holder)]
 		public MaterialAboutListViewHolder onCreateViewHolder (ViewGroup parent, int viewType) =>
 			new MaterialAboutListViewHolder (LayoutInflater.Inflate (R.Layout.Card, parent.Context), viewTypeManager);
 
 		/// <summary>Shows the card's title (text, else resource, else none) and colours, then its items or its custom adapter.</summary>
-		[Java ("onBindViewHolder", "(" + HolderType + "I)V")]
-		[Java ("onBindViewHolder", "(" + RecyclerView.ViewHolderType + "I)V")]
+		[Java ("onBindViewHolder", "(" + Holder + "I)V")]
 		public void onBindViewHolder (MaterialAboutListViewHolder holder, int position)
 		{
 			var card = (MaterialAboutCard) data.Items [position];
