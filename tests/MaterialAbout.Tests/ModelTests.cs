@@ -23,6 +23,7 @@ public class ModelTests {
 
 		Assert.Same (list, list.ClearCards (null));
 		Assert.Empty (list.Cards);
+		Assert.Empty (new MaterialAboutList ().Cards);
 		Assert.Equal (2, built.Cards.Count);
 	}
 

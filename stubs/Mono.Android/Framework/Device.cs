@@ -24,7 +24,7 @@ namespace StandIn {
 		public static List<DialogRecord> ShownDialogs { get; } = new ();
 
 		/// <summary>The context of the running app.</summary>
-		public static Android.Content.Context App => Peer<Android.Content.Context> (app);
+		public static Android.Content.Context App => app == null ? null : Java.Lang.Object.GetObject<Android.Content.Context> (app.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 
 		public static Android.Content.Context StartApp (AppManifest manifest)
 		{
@@ -131,7 +131,5 @@ namespace StandIn {
 		internal static void Started (Intent intent) => StartedIntents.Add (intent.Record ());
 
 		internal static void Shown (DialogRecord dialog) => ShownDialogs.Add (dialog);
-
-		internal static T Peer<T> (JObject value) where T : class, Android.Runtime.IJavaObject => value == null ? null : Java.Lang.Object.GetObject<T> (value.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 	}
 }
