@@ -45,6 +45,13 @@ sealed class DemoFragment : MaterialAboutFragment {
 /// <summary>Shows action items with their text in capitals, through the Java setup of the item.</summary>
 sealed class ShoutingViewTypeManager : DefaultViewTypeManager {
 	public readonly List<Type> Holders = new ();
+	public readonly List<int> Layouts = new ();
+
+	public override int GetLayout (int itemType)
+	{
+		Layouts.Add (base.GetLayout (itemType));
+		return Layouts [^1];
+	}
 
 	public override void SetupItem (int itemType, MaterialAboutItemViewHolder holder, MaterialAboutItem item, Context context)
 	{
@@ -165,6 +172,7 @@ public class ScreenTests {
 		Device.Show (adapter);
 		Assert.Equal (new [] { "[card]", "  Card", "  QUIET", "  Title" }, Device.Screen ());
 		Assert.Equal (new [] { typeof (MaterialAboutActionItem.MaterialAboutActionItemViewHolder), typeof (MaterialAboutTitleItem.MaterialAboutTitleItemViewHolder) }, manager.Holders);
+		Assert.Equal (new [] { DefaultViewTypeManager.ItemLayout.ActionLayout, ViewTypeManager.ItemLayout.TitleLayout }, manager.Layouts);
 
 		Device.Open<ShoutingActivity> ();
 		Assert.Equal (new [] { "  [icon] About Demo", "  VERSION | 2.1 (21)" }, Device.Screen () [4..6]);

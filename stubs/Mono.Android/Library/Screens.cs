@@ -15,7 +15,7 @@ namespace StandIn.Library {
 		}
 
 		[JavaClass ("com/dordavan/materialaboutlibrary/util/ViewTypeManager$ItemLayout")]
-		public sealed class ItemLayout : JObject {
+		public class ItemLayout : JObject {
 			[Java ("ACTION_LAYOUT", "I")] public static int ACTION_LAYOUT => R.Layout.ActionItem;
 			[Java ("TITLE_LAYOUT", "I")] public static int TITLE_LAYOUT => R.Layout.TitleItem;
 		}
@@ -23,11 +23,9 @@ namespace StandIn.Library {
 
 	[JavaClass ("com/dordavan/materialaboutlibrary/util/DefaultViewTypeManager")]
 	sealed class DefaultViewTypeManager : ViewTypeManager {
+		/// <summary>The same layouts; Java finds the static fields in the superclass.</summary>
 		[JavaClass ("com/dordavan/materialaboutlibrary/util/DefaultViewTypeManager$ItemLayout")]
-		public new sealed class ItemLayout : JObject {
-			[Java ("ACTION_LAYOUT", "I")] public static int ACTION_LAYOUT => R.Layout.ActionItem;
-			[Java ("TITLE_LAYOUT", "I")] public static int TITLE_LAYOUT => R.Layout.TitleItem;
-		}
+		public new sealed class ItemLayout : ViewTypeManager.ItemLayout { }
 
 		[Java ("getLayout", "(I)I")]
 		public int getLayout (int itemType) => itemType switch {
