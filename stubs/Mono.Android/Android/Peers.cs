@@ -13,6 +13,7 @@ namespace Android.Content {
 }
 
 namespace Android.Content.Res {
+	// Nothing in src/ calls it; the adapters import its namespace.
 	[Register ("android/content/res/Resources", DoNotGenerateAcw=true)]
 	public class Resources : global::Java.Lang.Object {
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
