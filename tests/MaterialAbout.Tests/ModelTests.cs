@@ -105,5 +105,7 @@ public class ModelTests {
 		Assert.IsType<DefaultViewTypeManager> (StandIn.Device.Open<DemoActivity> ().Manager);
 		Assert.Equal ("IMaterialAboutItemOnClickActionInvoker", ConvenienceBuilder.CreatePhoneOnClickAction (StandIn.Device.App, "+1 555 0100").GetType ().Name);
 		Assert.Equal (("com.dordavan.materialaboutlibrary", "release", false, "", 23000, "2.3"), (BuildConfig.ApplicationId, BuildConfig.BuildType, BuildConfig.Debug, BuildConfig.Flavor, BuildConfig.VersionCode, BuildConfig.VersionName));
+		// The classes that hold only constants exist in Java too.
+		Assert.All (new Java.Lang.Object [] { new BuildConfig (), new ViewTypeManager.ItemType (), new DefaultViewTypeManager.ItemType () }, constants => Assert.NotEqual (System.IntPtr.Zero, constants.Handle));
 	}
 }

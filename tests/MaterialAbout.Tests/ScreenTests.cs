@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
+using Android.Views;
 using DordaVan.MaterialAbout;
 using DordaVan.MaterialAbout.Adapters;
 using DordaVan.MaterialAbout.Items;
@@ -59,6 +60,19 @@ sealed class ShoutingViewTypeManager : DefaultViewTypeManager {
 		var shouted = item is MaterialAboutActionItem action ? new MaterialAboutActionItem.Builder ().Text (action.Text.ToUpperInvariant ()).SubText (action.SubText).Build () : item;
 		base.SetupItem (itemType, holder, shouted, context);
 	}
+}
+
+/// <summary>Lays items out as title items in a holder of its own, and leaves their views as inflated.</summary>
+sealed class BlankViewTypeManager : ViewTypeManager {
+	public MaterialAboutItemViewHolder Holder;
+
+	public override int GetLayout (int itemType) => ItemLayout.TitleLayout;
+	public override MaterialAboutItemViewHolder GetViewHolder (int itemType, View view) => new BlankHolder (view);
+	public override void SetupItem (int itemType, MaterialAboutItemViewHolder holder, MaterialAboutItem item, Context context) => Holder = holder;
+}
+
+sealed class BlankHolder : MaterialAboutItemViewHolder {
+	public BlankHolder (View view) : base (view) { }
 }
 
 /// <summary>Shows its first card through another adapter, from the holder it binds.</summary>
@@ -173,6 +187,13 @@ public class ScreenTests {
 		Assert.Equal (new [] { "[card]", "  Card", "  QUIET", "  Title" }, Device.Screen ());
 		Assert.Equal (new [] { typeof (MaterialAboutActionItem.MaterialAboutActionItemViewHolder), typeof (MaterialAboutTitleItem.MaterialAboutTitleItemViewHolder) }, manager.Holders);
 		Assert.Equal (new [] { DefaultViewTypeManager.ItemLayout.ActionLayout, ViewTypeManager.ItemLayout.TitleLayout }, manager.Layouts);
+
+		var blank = new BlankViewTypeManager ();
+		var blankAdapter = new MaterialAboutListAdapter (blank);
+		blankAdapter.SetData (new [] { new MaterialAboutCard ("Blank", Action ("Unseen")) });
+		Device.Show (blankAdapter);
+		Assert.Equal (new [] { "[card]", "  Blank", "" }, Device.Screen ());
+		Assert.IsType<BlankHolder> (blank.Holder);
 
 		Device.Open<ShoutingActivity> ();
 		Assert.Equal (new [] { "  [icon] About Demo", "  VERSION | 2.1 (21)" }, Device.Screen () [4..6]);

@@ -58,7 +58,7 @@ namespace StandIn.Framework {
 
 	[JavaClass ("android/widget/TextView")]
 	sealed class TextView : View {
-		string text;
+		string text = "";
 		public string Text { get => text; set => text = value ?? ""; }
 		/// <summary>0 for the theme's text colour.</summary>
 		public int TextColor { get; set; }

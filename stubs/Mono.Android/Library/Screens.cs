@@ -1,5 +1,6 @@
 // Stand-in for the Java side of com.dordavan.materialaboutlibrary: view type managers, licences, the two
-// adapters, and the about activity and fragment, written from the binding's Register names and signatures.
+// adapters, BuildConfig, and the about activity and fragment, written from the binding's Register names and
+// signatures.
 using System.Linq;
 using StandIn.Framework;
 
@@ -10,7 +11,8 @@ namespace StandIn.Library {
 		public const string GetLayout = "getLayout.(I)I", GetViewHolder = "getViewHolder.(ILandroid/view/View;)" + Types.Holder;
 		public const string SetupItem = "setupItem.(I" + Types.Holder + Types.Item + Types.Context + ")V";
 
-		public static class ItemType {
+		[JavaClass ("com/dordavan/materialaboutlibrary/util/ViewTypeManager$ItemType")]
+		public class ItemType : JObject {
 			public const int ActionItem = 0, TitleItem = 1;
 		}
 
@@ -26,6 +28,9 @@ namespace StandIn.Library {
 		/// <summary>The same layouts; Java finds the static fields in the superclass.</summary>
 		[JavaClass ("com/dordavan/materialaboutlibrary/util/DefaultViewTypeManager$ItemLayout")]
 		public new sealed class ItemLayout : ViewTypeManager.ItemLayout { }
+
+		[JavaClass ("com/dordavan/materialaboutlibrary/util/DefaultViewTypeManager$ItemType")]
+		public new sealed class ItemType : ViewTypeManager.ItemType { }
 
 		[Java ("getLayout", "(I)I")]
 		public int getLayout (int itemType) => itemType switch {
@@ -214,6 +219,10 @@ namespace StandIn.Library {
 			screen.Adapter.setData (list.getCards ());
 		}
 	}
+
+	/// <summary>Its constants are compile-time values in the binding.</summary>
+	[JavaClass ("com/dordavan/materialaboutlibrary/BuildConfig")]
+	sealed class BuildConfig : JObject { }
 
 	[JavaClass ("com/dordavan/materialaboutlibrary/MaterialAboutActivity")]
 	sealed class MaterialAboutActivity : AppCompatActivity, IAboutScreen {
