@@ -14,7 +14,7 @@ namespace DordaVan.MaterialAbout {
 		/// return the list, and null becomes a Java null.
 		/// </summary>
 		[Register ("getMaterialAboutList", "(Landroid/content/Context;)Lcom/dordavan/materialaboutlibrary/model/MaterialAboutList;", "GetGetMaterialAboutList_Landroid_content_Context_Handler")]
-		protected abstract global::DordaVan.MaterialAbout.Models.MaterialAboutList GetMaterialAboutList (global::Android.Content.Context p0);
+		protected abstract global::DordaVan.MaterialAbout.Models.MaterialAboutList GetMaterialAboutList (global::Android.Content.Context context);
 
 		/// <summary>
 		/// Handle of the Java class. It hides the Fragment member so that lookups on this type
@@ -167,11 +167,11 @@ namespace DordaVan.MaterialAbout {
 			return cb_getMaterialAboutList_Landroid_content_Context_;
 		}
 
-		static IntPtr n_GetMaterialAboutList_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_GetMaterialAboutList_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			global::DordaVan.MaterialAbout.MaterialAboutFragment __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.MaterialAboutFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (p0));
+			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (context));
 			return __ret;
 		}
 
@@ -295,12 +295,12 @@ namespace DordaVan.MaterialAbout {
 		}
 
 		[Register ("getMaterialAboutList", "(Landroid/content/Context;)Lcom/dordavan/materialaboutlibrary/model/MaterialAboutList;", "GetGetMaterialAboutList_Landroid_content_Context_Handler")]
-		protected override unsafe global::DordaVan.MaterialAbout.Models.MaterialAboutList GetMaterialAboutList (global::Android.Content.Context p0)
+		protected override unsafe global::DordaVan.MaterialAbout.Models.MaterialAboutList GetMaterialAboutList (global::Android.Content.Context context)
 		{
 			const string __id = "getMaterialAboutList.(Landroid/content/Context;)Lcom/dordavan/materialaboutlibrary/model/MaterialAboutList;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				// Only abstract dispatch applies here, because there is no base body to call
 				// non-virtually.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);

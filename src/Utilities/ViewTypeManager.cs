@@ -198,19 +198,19 @@ namespace DordaVan.MaterialAbout.Utilities {
 
 		/// <summary>
 		/// Java calls this for getLayout. The peer is looked up without taking ownership, and the
-		/// subclass override does the work. p0 is the item type, for example ActionItem (0) or
+		/// subclass override does the work. itemType is, for example, ActionItem (0) or
 		/// TitleItem (1).
 		/// </summary>
-		static int n_GetLayout_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static int n_GetLayout_I (IntPtr jnienv, IntPtr native__this, int itemType)
 		{
 			global::DordaVan.MaterialAbout.Utilities.ViewTypeManager __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.Utilities.ViewTypeManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.GetLayout (p0);
+			return __this.GetLayout (itemType);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='ViewTypeManager']/method[@name='getLayout' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getLayout", "(I)I", "GetGetLayout_IHandler")]
-		public abstract int GetLayout (int p0);
+		public abstract int GetLayout (int itemType);
 
 		static Delegate cb_getViewHolder_ILandroid_view_View_;
 #pragma warning disable 0169
@@ -221,19 +221,19 @@ namespace DordaVan.MaterialAbout.Utilities {
 			return cb_getViewHolder_ILandroid_view_View_;
 		}
 
-		static IntPtr n_GetViewHolder_ILandroid_view_View_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		static IntPtr n_GetViewHolder_ILandroid_view_View_ (IntPtr jnienv, IntPtr native__this, int itemType, IntPtr native_view)
 		{
 			global::DordaVan.MaterialAbout.Utilities.ViewTypeManager __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.Utilities.ViewTypeManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
 			// The holder returned by the override goes back to Java as a new local reference. A
 			// null holder becomes a Java null.
-			return JNIEnv.ToLocalJniHandle (__this.GetViewHolder (p0, p1));
+			return JNIEnv.ToLocalJniHandle (__this.GetViewHolder (itemType, view));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='ViewTypeManager']/method[@name='getViewHolder' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.View']]"
 		[Register ("getViewHolder", "(ILandroid/view/View;)Lcom/dordavan/materialaboutlibrary/holders/MaterialAboutItemViewHolder;", "GetGetViewHolder_ILandroid_view_View_Handler")]
-		public abstract global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder GetViewHolder (int p0, global::Android.Views.View p1);
+		public abstract global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder GetViewHolder (int itemType, global::Android.Views.View view);
 
 		static Delegate cb_setupItem_ILcom_dordavan_materialaboutlibrary_holders_MaterialAboutItemViewHolder_Lcom_dordavan_materialaboutlibrary_items_MaterialAboutItem_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -252,18 +252,18 @@ namespace DordaVan.MaterialAbout.Utilities {
 		/// Java calls this for setupItem. Each reference is wrapped without taking ownership and
 		/// passed to the override in signature order: item type, holder, item, context.
 		/// </summary>
-		static void n_SetupItem_ILcom_dordavan_materialaboutlibrary_holders_MaterialAboutItemViewHolder_Lcom_dordavan_materialaboutlibrary_items_MaterialAboutItem_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static void n_SetupItem_ILcom_dordavan_materialaboutlibrary_holders_MaterialAboutItemViewHolder_Lcom_dordavan_materialaboutlibrary_items_MaterialAboutItem_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, int itemType, IntPtr native_holder, IntPtr native_item, IntPtr native_context)
 		{
 			global::DordaVan.MaterialAbout.Utilities.ViewTypeManager __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.Utilities.ViewTypeManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder p1 = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::DordaVan.MaterialAbout.Items.MaterialAboutItem p2 = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.Items.MaterialAboutItem> (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.Context p3 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p3, JniHandleOwnership.DoNotTransfer);
-			__this.SetupItem (p0, p1, p2, p3);
+			global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder holder = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder> (native_holder, JniHandleOwnership.DoNotTransfer);
+			global::DordaVan.MaterialAbout.Items.MaterialAboutItem item = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.Items.MaterialAboutItem> (native_item, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
+			__this.SetupItem (itemType, holder, item, context);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='ViewTypeManager']/method[@name='setupItem' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='com.dordavan.materialaboutlibrary.holders.MaterialAboutItemViewHolder'] and parameter[3][@type='com.dordavan.materialaboutlibrary.items.MaterialAboutItem'] and parameter[4][@type='android.content.Context']]"
 		[Register ("setupItem", "(ILcom/dordavan/materialaboutlibrary/holders/MaterialAboutItemViewHolder;Lcom/dordavan/materialaboutlibrary/items/MaterialAboutItem;Landroid/content/Context;)V", "GetSetupItem_ILcom_dordavan_materialaboutlibrary_holders_MaterialAboutItemViewHolder_Lcom_dordavan_materialaboutlibrary_items_MaterialAboutItem_Landroid_content_Context_Handler")]
-		public abstract void SetupItem (int p0, global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder p1, global::DordaVan.MaterialAbout.Items.MaterialAboutItem p2, global::Android.Content.Context p3);
+		public abstract void SetupItem (int itemType, global::DordaVan.MaterialAbout.ViewHolders.MaterialAboutItemViewHolder holder, global::DordaVan.MaterialAbout.Items.MaterialAboutItem item, global::Android.Content.Context context);
 	}
 }
