@@ -154,8 +154,7 @@ namespace DordaVan.MaterialAbout {
 		{
 			global::DordaVan.MaterialAbout.MaterialAboutActivity __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.MaterialAboutActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (context));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (context));
 		}
 
 		/// <summary>
@@ -285,8 +284,7 @@ namespace DordaVan.MaterialAbout {
 		{
 			const string __id = "shouldAnimate.()Z";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}

@@ -126,8 +126,7 @@ namespace DordaVan.MaterialAbout {
 			get {
 				const string __id = "getTheme.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -171,8 +170,7 @@ namespace DordaVan.MaterialAbout {
 		{
 			global::DordaVan.MaterialAbout.MaterialAboutFragment __this = global::Java.Lang.Object.GetObject<global::DordaVan.MaterialAbout.MaterialAboutFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (context));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetMaterialAboutList (context));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dordavan.materialaboutlibrary']/class[@name='MaterialAboutFragment']/method[@name='newInstance' and count(parameter)=1 and parameter[1][@type='com.dordavan.materialaboutlibrary.MaterialAboutFragment']]"
@@ -264,8 +262,7 @@ namespace DordaVan.MaterialAbout {
 		{
 			const string __id = "shouldAnimate.()Z";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}

@@ -264,7 +264,7 @@ using Java.Interop;
 		public sealed class ItemType : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='DefaultViewTypeManager.ItemType']/field[@name='ACTION_ITEM']"
 			[Register ("ACTION_ITEM")]
-			public const int ActionItem = (int) 0;
+			public const int ActionItem = 0;
 
 			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordavan/materialaboutlibrary/util/DefaultViewTypeManager$ItemType", typeof (ItemType));
 
@@ -303,7 +303,7 @@ using Java.Interop;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='DefaultViewTypeManager.ItemType']/field[@name='TITLE_ITEM']"
 			[Register ("TITLE_ITEM")]
-			public const int TitleItem = (int) 1;
+			public const int TitleItem = 1;
 
 			internal ItemType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}

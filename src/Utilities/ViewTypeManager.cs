@@ -92,11 +92,11 @@ namespace DordaVan.MaterialAbout.Utilities {
 		public sealed class ItemType : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='ViewTypeManager.ItemType']/field[@name='ACTION_ITEM']"
 			[Register ("ACTION_ITEM")]
-			public const int ActionItem = (int) 0;
+			public const int ActionItem = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.dordavan.materialaboutlibrary.util']/class[@name='ViewTypeManager.ItemType']/field[@name='TITLE_ITEM']"
 			[Register ("TITLE_ITEM")]
-			public const int TitleItem = (int) 1;
+			public const int TitleItem = 1;
 
 			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/dordavan/materialaboutlibrary/util/ViewTypeManager$ItemType", typeof (ItemType));
 
